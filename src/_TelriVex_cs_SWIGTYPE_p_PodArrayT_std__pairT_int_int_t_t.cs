@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace NorviVia.Common {
+
+/// <summary>
+/// Opaque handle for a native pointer. With no Dispose or finalizer, the wrapper never releases the
+/// native memory it refers to.
+/// </summary>
+public class _TelriVex_cs_SWIGTYPE_p_PodArrayT_std__pairT_int_int_t_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_PodArrayT_std__pairT_int_int_t_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_PodArrayT_std__pairT_int_int_t_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_PodArrayT_std__pairT_int_int_t_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+}
