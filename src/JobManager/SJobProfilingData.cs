@@ -36,52 +36,52 @@ public class SJobProfilingData : IDisposable {
     }
   }
 
-  public CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue nStartTime {
+  public _CrySystem_cs_SWIGTYPE_p_CTimeValue nStartTime {
     set {
-      GlobalPINVOKE.JobManager_SJobProfilingData_nStartTime_set(swigCPtr, CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue.getCPtr(value));
+      GlobalPINVOKE.JobManager_SJobProfilingData_nStartTime_set(swigCPtr, _CrySystem_cs_SWIGTYPE_p_CTimeValue.getCPtr(value));
       // A pending native exception is rethrown after the native set.
       if (GlobalPINVOKE.SWIGPendingException.Pending) throw GlobalPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
       // Each read wraps a new native time value that this wrapper owns and frees. Changes to it
       // must be written back through the setter.
-      CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue ret = new CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue(GlobalPINVOKE.JobManager_SJobProfilingData_nStartTime_get(swigCPtr), true);
+      _CrySystem_cs_SWIGTYPE_p_CTimeValue ret = new _CrySystem_cs_SWIGTYPE_p_CTimeValue(GlobalPINVOKE.JobManager_SJobProfilingData_nStartTime_get(swigCPtr), true);
       if (GlobalPINVOKE.SWIGPendingException.Pending) throw GlobalPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
-  public CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue nEndTime {
+  public _CrySystem_cs_SWIGTYPE_p_CTimeValue nEndTime {
     set {
-      GlobalPINVOKE.JobManager_SJobProfilingData_nEndTime_set(swigCPtr, CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue.getCPtr(value));
+      GlobalPINVOKE.JobManager_SJobProfilingData_nEndTime_set(swigCPtr, _CrySystem_cs_SWIGTYPE_p_CTimeValue.getCPtr(value));
       if (GlobalPINVOKE.SWIGPendingException.Pending) throw GlobalPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue ret = new CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue(GlobalPINVOKE.JobManager_SJobProfilingData_nEndTime_get(swigCPtr), true);
+      _CrySystem_cs_SWIGTYPE_p_CTimeValue ret = new _CrySystem_cs_SWIGTYPE_p_CTimeValue(GlobalPINVOKE.JobManager_SJobProfilingData_nEndTime_get(swigCPtr), true);
       if (GlobalPINVOKE.SWIGPendingException.Pending) throw GlobalPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
-  public CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue nWaitBegin {
+  public _CrySystem_cs_SWIGTYPE_p_CTimeValue nWaitBegin {
     set {
-      GlobalPINVOKE.JobManager_SJobProfilingData_nWaitBegin_set(swigCPtr, CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue.getCPtr(value));
+      GlobalPINVOKE.JobManager_SJobProfilingData_nWaitBegin_set(swigCPtr, _CrySystem_cs_SWIGTYPE_p_CTimeValue.getCPtr(value));
       if (GlobalPINVOKE.SWIGPendingException.Pending) throw GlobalPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue ret = new CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue(GlobalPINVOKE.JobManager_SJobProfilingData_nWaitBegin_get(swigCPtr), true);
+      _CrySystem_cs_SWIGTYPE_p_CTimeValue ret = new _CrySystem_cs_SWIGTYPE_p_CTimeValue(GlobalPINVOKE.JobManager_SJobProfilingData_nWaitBegin_get(swigCPtr), true);
       if (GlobalPINVOKE.SWIGPendingException.Pending) throw GlobalPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 
   }
 
-  public CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue nWaitEnd {
+  public _CrySystem_cs_SWIGTYPE_p_CTimeValue nWaitEnd {
     set {
-      GlobalPINVOKE.JobManager_SJobProfilingData_nWaitEnd_set(swigCPtr, CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue.getCPtr(value));
+      GlobalPINVOKE.JobManager_SJobProfilingData_nWaitEnd_set(swigCPtr, _CrySystem_cs_SWIGTYPE_p_CTimeValue.getCPtr(value));
       if (GlobalPINVOKE.SWIGPendingException.Pending) throw GlobalPINVOKE.SWIGPendingException.Retrieve();
     } 
     get {
-      CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue ret = new CrySystem._CrySystem_cs_SWIGTYPE_p_CTimeValue(GlobalPINVOKE.JobManager_SJobProfilingData_nWaitEnd_get(swigCPtr), true);
+      _CrySystem_cs_SWIGTYPE_p_CTimeValue ret = new _CrySystem_cs_SWIGTYPE_p_CTimeValue(GlobalPINVOKE.JobManager_SJobProfilingData_nWaitEnd_get(swigCPtr), true);
       if (GlobalPINVOKE.SWIGPendingException.Pending) throw GlobalPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     } 

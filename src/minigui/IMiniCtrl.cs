@@ -169,13 +169,13 @@ public class IMiniCtrl : IDisposable {
   /// Only raw pointers are passed. Nothing here keeps callback or pCallbackData alive for later
   /// native use.
   /// </summary>
-  public virtual bool SetClickCallback(NorviVia.Common.CrySystem._CrySystem_cs_SWIGTYPE_p_f_p_void_bool__void callback, NorviVia.Common.CrySystem._CrySystem_cs_SWIGTYPE_p_void pCallbackData) {
-    bool ret = GlobalPINVOKE.minigui_IMiniCtrl_SetClickCallback(swigCPtr, NorviVia.Common.CrySystem._CrySystem_cs_SWIGTYPE_p_f_p_void_bool__void.getCPtr(callback), NorviVia.Common.CrySystem._CrySystem_cs_SWIGTYPE_p_void.getCPtr(pCallbackData));
+  public virtual bool SetClickCallback(NorviVia.Common._CrySystem_cs_SWIGTYPE_p_f_p_void_bool__void callback, NorviVia.Common._CrySystem_cs_SWIGTYPE_p_void pCallbackData) {
+    bool ret = GlobalPINVOKE.minigui_IMiniCtrl_SetClickCallback(swigCPtr, NorviVia.Common._CrySystem_cs_SWIGTYPE_p_f_p_void_bool__void.getCPtr(callback), NorviVia.Common._CrySystem_cs_SWIGTYPE_p_void.getCPtr(pCallbackData));
     return ret;
   }
 
-  public virtual bool SetRenderCallback(NorviVia.Common.CrySystem._CrySystem_cs_SWIGTYPE_p_f_float_float__void callback) {
-    bool ret = GlobalPINVOKE.minigui_IMiniCtrl_SetRenderCallback(swigCPtr, NorviVia.Common.CrySystem._CrySystem_cs_SWIGTYPE_p_f_float_float__void.getCPtr(callback));
+  public virtual bool SetRenderCallback(NorviVia.Common._CrySystem_cs_SWIGTYPE_p_f_float_float__void callback) {
+    bool ret = GlobalPINVOKE.minigui_IMiniCtrl_SetRenderCallback(swigCPtr, NorviVia.Common._CrySystem_cs_SWIGTYPE_p_f_float_float__void.getCPtr(callback));
     return ret;
   }
 

@@ -1,0 +1,6 @@
+namespace NorviVia.Common.Cry.Entity {
+
+public enum EEvent {
+}
+
+}

@@ -1,0 +1,9 @@
+namespace NorviVia.Clr {}
+namespace NorviVia.Console {}
+namespace NorviVia.CrySchematyc.Env {}
+namespace NorviVia.CrySchematyc.Runtime {}
+namespace NorviVia.CrySchematyc.Utils {}
+namespace NorviVia.Initialization {}
+namespace NorviVia.Resources {}
+namespace NorviVia.Common.Interfaces {}
+namespace NorviVia.Common.Serialization {}
