@@ -552,5 +552,815 @@ public class _CryAISystem_cs_SWIGTYPE_p_CPipeUser {
     return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
   }
 }
+public class _CryAISystem_cs_SWIGTYPE_p_AgentParameters {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_AgentParameters(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_AgentParameters() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_AgentParameters obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CAIActor {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CAIActor(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CAIActor() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CAIActor obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CEnumFlagsT_IMNMCustomPathCostComputer__EComputationType_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CEnumFlagsT_IMNMCustomPathCostComputer__EComputationType_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CEnumFlagsT_IMNMCustomPathCostComputer__EComputationType_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CEnumFlagsT_IMNMCustomPathCostComputer__EComputationType_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor1T_IAIObject_p_t_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor1T_IAIObject_p_t_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor1T_IAIObject_p_t_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor1T_IAIObject_p_t_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor2T_unsigned_int_bool_t_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor2T_unsigned_int_bool_t_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor2T_unsigned_int_bool_t_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor2T_unsigned_int_bool_t_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor2T_unsigned_int_unsigned_int_t_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor2T_unsigned_int_unsigned_int_t_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor2T_unsigned_int_unsigned_int_t_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CFunctorsListT_Functor2T_unsigned_int_unsigned_int_t_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CLeader {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CLeader(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CLeader() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CLeader obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CommHandleT_CommChannelTag_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CommHandleT_CommChannelTag_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CommHandleT_CommChannelTag_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CommHandleT_CommChannelTag_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CommHandleT_CommPlayTag_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CommHandleT_CommPlayTag_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CommHandleT_CommPlayTag_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CommHandleT_CommPlayTag_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CryStackStringTT_char_512_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CryStackStringTT_char_512_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CryStackStringTT_char_512_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CryStackStringTT_char_512_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CSmartObject {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CSmartObject(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CSmartObject() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CSmartObject obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CTimeValue {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CTimeValue(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CTimeValue() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CTimeValue obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_bool_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_bool_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_bool_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_bool_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_EBodyOrientationMode_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_EBodyOrientationMode_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_EBodyOrientationMode_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_EBodyOrientationMode_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_MovementStyle__Speed_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_MovementStyle__Speed_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_MovementStyle__Speed_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_MovementStyle__Speed_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_MovementStyle__Stance_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_MovementStyle__Stance_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_MovementStyle__Stance_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_CXMLAttrReaderT_MovementStyle__Stance_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_DynArrayT_PathFollowResult__SPredictedState_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_DynArrayT_PathFollowResult__SPredictedState_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_DynArrayT_PathFollowResult__SPredictedState_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_DynArrayT_PathFollowResult__SPredictedState_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_DynArrayT_std__shared_ptrT_BehaviorTree__DebugNode_t_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_DynArrayT_std__shared_ptrT_BehaviorTree__DebugNode_t_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_DynArrayT_std__shared_ptrT_BehaviorTree__DebugNode_t_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_DynArrayT_std__shared_ptrT_BehaviorTree__DebugNode_t_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_DynArrayT_Vec3_tplT_float_t_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_DynArrayT_Vec3_tplT_float_t_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_DynArrayT_Vec3_tplT_float_t_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_DynArrayT_Vec3_tplT_float_t_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_f___std__shared_ptrT_BehaviorTree__IMetaExtension_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_f___std__shared_ptrT_BehaviorTree__IMetaExtension_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_f___std__shared_ptrT_BehaviorTree__IMetaExtension_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_f___std__shared_ptrT_BehaviorTree__IMetaExtension_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_float {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_float(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_float() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_float obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Functor0wRetT_IPathFollower_p_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Functor0wRetT_IPathFollower_p_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Functor0wRetT_IPathFollower_p_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Functor0wRetT_IPathFollower_p_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Functor0wRetT_Movement__PathfinderState_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Functor0wRetT_Movement__PathfinderState_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Functor0wRetT_Movement__PathfinderState_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Functor0wRetT_Movement__PathfinderState_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Functor1T_MNMPathRequest_R_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Functor1T_MNMPathRequest_R_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Functor1T_MNMPathRequest_R_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Functor1T_MNMPathRequest_R_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Functor2T_CoverID_ICoverUser_p_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Functor2T_CoverID_ICoverUser_p_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Functor2T_CoverID_ICoverUser_p_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Functor2T_CoverID_ICoverUser_p_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Functor2T_unsigned_int_const_R_MNMPathRequestResult_R_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Functor2T_unsigned_int_const_R_MNMPathRequestResult_R_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Functor2T_unsigned_int_const_R_MNMPathRequestResult_R_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Functor2T_unsigned_int_const_R_MNMPathRequestResult_R_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Functor4wRetT_VisionID_const_R_ObserverParams_const_R_VisionID_const_R_ObservableParams_const_R_bool_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Functor4wRetT_VisionID_const_R_ObserverParams_const_R_VisionID_const_R_ObservableParams_const_R_bool_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Functor4wRetT_VisionID_const_R_ObserverParams_const_R_VisionID_const_R_ObservableParams_const_R_bool_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Functor4wRetT_VisionID_const_R_ObserverParams_const_R_VisionID_const_R_ObservableParams_const_R_bool_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Functor5T_VisionID_const_R_ObserverParams_const_R_VisionID_const_R_ObservableParams_const_R_bool_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Functor5T_VisionID_const_R_ObserverParams_const_R_VisionID_const_R_ObservableParams_const_R_bool_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Functor5T_VisionID_const_R_ObserverParams_const_R_VisionID_const_R_ObservableParams_const_R_bool_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Functor5T_VisionID_const_R_ObserverParams_const_R_VisionID_const_R_ObservableParams_const_R_bool_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_IMovementActor {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_IMovementActor(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_IMovementActor() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_IMovementActor obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_INavigationUpdatesManager {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_INavigationUpdatesManager(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_INavigationUpdatesManager() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_INavigationUpdatesManager obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_MNM__GlobalIslandID {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_MNM__GlobalIslandID(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_MNM__GlobalIslandID() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_MNM__GlobalIslandID obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_MNM__IAnnotationsLibrary {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_MNM__IAnnotationsLibrary(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_MNM__IAnnotationsLibrary() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_MNM__IAnnotationsLibrary obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_MNM__OffMeshLink {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_MNM__OffMeshLink(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_MNM__OffMeshLink() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_MNM__OffMeshLink obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_MNM__SMarkupVolumeParams {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_MNM__SMarkupVolumeParams(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_MNM__SMarkupVolumeParams() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_MNM__SMarkupVolumeParams obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_MNM__SRayHitOutput {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_MNM__SRayHitOutput(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_MNM__SRayHitOutput() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_MNM__SRayHitOutput obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_MNM__TileGenerator__IExtension {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_MNM__TileGenerator__IExtension(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_MNM__TileGenerator__IExtension() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_MNM__TileGenerator__IExtension obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_MNM__TileID {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_MNM__TileID(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_MNM__TileID() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_MNM__TileID obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_OBB_tplT_float_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_OBB_tplT_float_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_OBB_tplT_float_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_OBB_tplT_float_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_OffMeshLink_SmartObject {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_OffMeshLink_SmartObject(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_OffMeshLink_SmartObject() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_OffMeshLink_SmartObject obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_p_char {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_p_char(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_p_char() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_p_char obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_p_IEntity {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_p_IEntity(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_p_IEntity() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_p_IEntity obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_QuatT_tplT_float_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_QuatT_tplT_float_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_QuatT_tplT_float_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_QuatT_tplT_float_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Serialization__ClassFactoryT_BehaviorTree__INode_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Serialization__ClassFactoryT_BehaviorTree__INode_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Serialization__ClassFactoryT_BehaviorTree__INode_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Serialization__ClassFactoryT_BehaviorTree__INode_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Serialization__TypeID {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Serialization__TypeID(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Serialization__TypeID() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Serialization__TypeID obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_SShape {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_SShape(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_SShape() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_SShape obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_std__dequeT_CryStringTT_char_t_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_std__dequeT_CryStringTT_char_t_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_std__dequeT_CryStringTT_char_t_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_std__dequeT_CryStringTT_char_t_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_std__pairT_unsigned_int_IClusterRequest_p_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_std__pairT_unsigned_int_IClusterRequest_p_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_std__pairT_unsigned_int_IClusterRequest_p_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_std__pairT_unsigned_int_IClusterRequest_p_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_TimestampCollection {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_TimestampCollection(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_TimestampCollection() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_TimestampCollection obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_TNavigationIDT_AreaTypeIDTag__1_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_TNavigationIDT_AreaTypeIDTag__1_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_TNavigationIDT_AreaTypeIDTag__1_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_TNavigationIDT_AreaTypeIDTag__1_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_unsigned_int {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_unsigned_int(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_unsigned_int() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_unsigned_int obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Variables__Collection {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Variables__Collection(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Variables__Collection() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Variables__Collection obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Variables__Declarations {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Variables__Declarations(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Variables__Declarations() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Variables__Declarations obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Variables__SignalHandler {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Variables__SignalHandler(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Variables__SignalHandler() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Variables__SignalHandler obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+public class _CryAISystem_cs_SWIGTYPE_p_Vec3_tplT_int_t {
+  private HandleRef swigCPtr;
+
+  internal _CryAISystem_cs_SWIGTYPE_p_Vec3_tplT_int_t(System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryAISystem_cs_SWIGTYPE_p_Vec3_tplT_int_t() {
+    swigCPtr = new HandleRef(null, System.IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryAISystem_cs_SWIGTYPE_p_Vec3_tplT_int_t obj) {
+    return (obj == null) ? new HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
 
 }

@@ -614,4 +614,64 @@ namespace NorviVia.Common {
             return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
         }
     }
+
+    public class _CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_SCryLobbyUserData_unsigned_int_p_void__void {
+        private System.Runtime.InteropServices.HandleRef swigCPtr;
+        internal _CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_SCryLobbyUserData_unsigned_int_p_void__void(System.IntPtr cPtr, bool futureUse) {
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+        }
+
+        protected _CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_SCryLobbyUserData_unsigned_int_p_void__void() {
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        }
+
+        internal static System.Runtime.InteropServices.HandleRef getCPtr(_CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_SCryLobbyUserData_unsigned_int_p_void__void obj) {
+            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
+
+    public class _CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_SCryStatsLeaderBoardReadResult_p_void__void {
+        private System.Runtime.InteropServices.HandleRef swigCPtr;
+        internal _CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_SCryStatsLeaderBoardReadResult_p_void__void(System.IntPtr cPtr, bool futureUse) {
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+        }
+
+        protected _CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_SCryStatsLeaderBoardReadResult_p_void__void() {
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        }
+
+        internal static System.Runtime.InteropServices.HandleRef getCPtr(_CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_SCryStatsLeaderBoardReadResult_p_void__void obj) {
+            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
+
+    public class _CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_void__void {
+        private System.Runtime.InteropServices.HandleRef swigCPtr;
+        internal _CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_void__void(System.IntPtr cPtr, bool futureUse) {
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+        }
+
+        protected _CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_void__void() {
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        }
+
+        internal static System.Runtime.InteropServices.HandleRef getCPtr(_CryLobby_cs_SWIGTYPE_p_f_CryLobbyTaskID_ECryLobbyError_p_void__void obj) {
+            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
+
+    public class _CryLobby_cs_SWIGTYPE_p_p_SCryStatsLeaderBoardWrite {
+        private System.Runtime.InteropServices.HandleRef swigCPtr;
+        internal _CryLobby_cs_SWIGTYPE_p_p_SCryStatsLeaderBoardWrite(System.IntPtr cPtr, bool futureUse) {
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+        }
+
+        protected _CryLobby_cs_SWIGTYPE_p_p_SCryStatsLeaderBoardWrite() {
+            swigCPtr = new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero);
+        }
+
+        internal static System.Runtime.InteropServices.HandleRef getCPtr(_CryLobby_cs_SWIGTYPE_p_p_SCryStatsLeaderBoardWrite obj) {
+            return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, System.IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
 }

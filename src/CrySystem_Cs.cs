@@ -627,4 +627,404 @@ namespace NorviVia.Common {
 			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
 		}
 	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_Cry__IPluginManager {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_Cry__IPluginManager(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_Cry__IPluginManager() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_Cry__IPluginManager obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_CryUnitTest__IUnitTestManager {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_CryUnitTest__IUnitTestManager(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_CryUnitTest__IUnitTestManager() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_CryUnitTest__IUnitTestManager obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_CryVariantT_Vec3_tplT_float_t_int_float_char_const_p_bool_t {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_CryVariantT_Vec3_tplT_float_t_int_float_char_const_p_bool_t(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_CryVariantT_Vec3_tplT_float_t_int_float_char_const_p_bool_t() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_CryVariantT_Vec3_tplT_float_t_int_float_char_const_p_bool_t obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_CTimeValue {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_CTimeValue(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_CTimeValue() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_CTimeValue obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_EProfileDescription {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_EProfileDescription(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_EProfileDescription() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_EProfileDescription obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_IImeManager {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_IImeManager(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_IImeManager() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_IImeManager obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_IManualFrameStepController {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_IManualFrameStepController(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_IManualFrameStepController() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_IManualFrameStepController obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_IMemoryManager {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_IMemoryManager(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_IMemoryManager() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_IMemoryManager obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_int {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_int(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_int() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_int obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_IProjectManager {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_IProjectManager(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_IProjectManager() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_IProjectManager obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_IThreadConfigManager {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_IThreadConfigManager(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_IThreadConfigManager() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_IThreadConfigManager obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_IWindowMessageHandler {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_IWindowMessageHandler(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_IWindowMessageHandler() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_IWindowMessageHandler obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_LiveCreate__IManager {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_LiveCreate__IManager(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_LiveCreate__IManager() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_LiveCreate__IManager obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_p_char {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_p_char(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_p_char() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_p_char obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_Quad_tplT_float_t {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_Quad_tplT_float_t(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_Quad_tplT_float_t() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_Quad_tplT_float_t obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_Schematyc2__IFramework {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_Schematyc2__IFramework(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_Schematyc2__IFramework() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_Schematyc2__IFramework obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_Serialization__IArchiveHost {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_Serialization__IArchiveHost(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_Serialization__IArchiveHost() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_Serialization__IArchiveHost obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_std__functionT_void_fF_t {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_std__functionT_void_fF_t(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_std__functionT_void_fF_t() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_std__functionT_void_fF_t obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_std__functionT_void_fvoidF_t {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_std__functionT_void_fvoidF_t(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_std__functionT_void_fvoidF_t() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_std__functionT_void_fvoidF_t obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_std__vectorT_SLayerPakStats__SEntry_t {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_std__vectorT_SLayerPakStats__SEntry_t(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_std__vectorT_SLayerPakStats__SEntry_t() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_std__vectorT_SLayerPakStats__SEntry_t obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_stl__optionalT_std__pairT_Quat_tplT_float_t_Vec3_tplT_float_t_t_t {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_stl__optionalT_std__pairT_Quat_tplT_float_t_Vec3_tplT_float_t_t_t(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_stl__optionalT_std__pairT_Quat_tplT_float_t_Vec3_tplT_float_t_t_t() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_stl__optionalT_std__pairT_Quat_tplT_float_t_Vec3_tplT_float_t_t_t obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_time_t {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_time_t(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_time_t() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_time_t obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_tm {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_tm(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_tm() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_tm obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_UIFramework__IUIFramework {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_UIFramework__IUIFramework(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_UIFramework__IUIFramework() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_UIFramework__IUIFramework obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
+
+	public class _CrySystem_cs_SWIGTYPE_p_uint64_t {
+		private HandleRef swigCPtr;
+
+		internal _CrySystem_cs_SWIGTYPE_p_uint64_t(IntPtr cPtr, bool futureUse) {
+			swigCPtr = new HandleRef(this, cPtr);
+		}
+
+		protected _CrySystem_cs_SWIGTYPE_p_uint64_t() {
+			swigCPtr = new HandleRef(null, IntPtr.Zero);
+		}
+
+		internal static HandleRef getCPtr(_CrySystem_cs_SWIGTYPE_p_uint64_t obj) {
+			return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+		}
+	}
 }

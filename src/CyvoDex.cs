@@ -864,4 +864,724 @@ public class _CyvoDex_cs_SWIGTYPE_p_TSerialize {
   }
 }
 
+public class _CyvoDex_cs_SWIGTYPE_p_bool {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_bool(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_bool() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_bool obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_CAnimatedCharacter {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_CAnimatedCharacter(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_CAnimatedCharacter() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_CAnimatedCharacter obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_CEnumFlagsT_ESystemUpdateFlags_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_CEnumFlagsT_ESystemUpdateFlags_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_CEnumFlagsT_ESystemUpdateFlags_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_CEnumFlagsT_ESystemUpdateFlags_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_CryFixedArrayT_IMFXAudioParams__SSwitchData_4_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_CryFixedArrayT_IMFXAudioParams__SSwitchData_4_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_CryFixedArrayT_IMFXAudioParams__SSwitchData_4_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_CryFixedArrayT_IMFXAudioParams__SSwitchData_4_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_CrySessionID {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_CrySessionID(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_CrySessionID() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_CrySessionID obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_CryStackStringTT_char_256_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_CryStackStringTT_char_256_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_CryStackStringTT_char_256_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_CryStackStringTT_char_256_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_CVehicleParams {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_CVehicleParams(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_CVehicleParams() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_CVehicleParams obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_DynArrayT_CryStringTT_char_t_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_DynArrayT_CryStringTT_char_t_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_DynArrayT_CryStringTT_char_t_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_DynArrayT_CryStringTT_char_t_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_DynArrayT_SActionInputBlocker_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_DynArrayT_SActionInputBlocker_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_DynArrayT_SActionInputBlocker_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_DynArrayT_SActionInputBlocker_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_EBodyOrientationMode {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_EBodyOrientationMode(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_EBodyOrientationMode() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_EBodyOrientationMode obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_EDisconnectionCause {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_EDisconnectionCause(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_EDisconnectionCause() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_EDisconnectionCause obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_ELookStyle {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_ELookStyle(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_ELookStyle() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_ELookStyle obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_EStance {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_EStance(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_EStance() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_EStance obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_f___p_IEffect {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_f___p_IEffect(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_f___p_IEffect() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_f___p_IEffect obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_f___p_ILoadGame {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_f___p_ILoadGame(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_f___p_ILoadGame() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_f___p_ILoadGame obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_f___p_ISaveGame {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_f___p_ISaveGame(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_f___p_ISaveGame() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_f___p_ISaveGame obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_IConsoleCmdArgs {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_IConsoleCmdArgs(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_IConsoleCmdArgs() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_IConsoleCmdArgs obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_IFFont {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_IFFont(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_IFFont() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_IFFont obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_IGameObject {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_IGameObject(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_IGameObject() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_IGameObject obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_IGameObjectExtension {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_IGameObjectExtension(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_IGameObjectExtension() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_IGameObjectExtension obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_IGameObjectView {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_IGameObjectView(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_IGameObjectView() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_IGameObjectView obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_IGameStatistics {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_IGameStatistics(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_IGameStatistics() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_IGameStatistics obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_IGameToEditorInterface {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_IGameToEditorInterface(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_IGameToEditorInterface() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_IGameToEditorInterface obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_IGameTokenSystem {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_IGameTokenSystem(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_IGameTokenSystem() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_IGameTokenSystem obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_IPlayerProfileManager__EProfileOperationResult {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_IPlayerProfileManager__EProfileOperationResult(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_IPlayerProfileManager__EProfileOperationResult() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_IPlayerProfileManager__EProfileOperationResult obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_IRealtimeRemoteUpdate {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_IRealtimeRemoteUpdate(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_IRealtimeRemoteUpdate() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_IRealtimeRemoteUpdate obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_ISerializeHelper {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_ISerializeHelper(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_ISerializeHelper() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_ISerializeHelper obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_ITimeDemoRecorder {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_ITimeDemoRecorder(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_ITimeDemoRecorder() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_ITimeDemoRecorder obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_p_char {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_p_char(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_p_char() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_p_char obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_p_IPhysicalEntity {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_p_IPhysicalEntity(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_p_IPhysicalEntity() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_p_IPhysicalEntity obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_p_IRenderNode {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_p_IRenderNode(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_p_IRenderNode() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_p_IRenderNode obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_p_IVehiclePart {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_p_IVehiclePart(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_p_IVehiclePart() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_p_IVehiclePart obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_p_SUIMovieClipDesc {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_p_SUIMovieClipDesc(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_p_SUIMovieClipDesc() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_p_SUIMovieClipDesc obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_SCryLobbyUserData {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_SCryLobbyUserData(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_SCryLobbyUserData() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_SCryLobbyUserData obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_SFFTriggerOutputData {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_SFFTriggerOutputData(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_SFFTriggerOutputData() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_SFFTriggerOutputData obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_SInputEvent {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_SInputEvent(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_SInputEvent() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_SInputEvent obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_std__shared_ptrT_IFlashPlayer_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_std__shared_ptrT_IFlashPlayer_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_std__shared_ptrT_IFlashPlayer_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_std__shared_ptrT_IFlashPlayer_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIEventDesc_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIEventDesc_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIEventDesc_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIEventDesc_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIMovieClipDesc_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIMovieClipDesc_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIMovieClipDesc_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIMovieClipDesc_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIParameterDesc_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIParameterDesc_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIParameterDesc_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_SUIItemLookupSet_ImplT_SUIParameterDesc_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_TFlowInputData {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_TFlowInputData(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_TFlowInputData() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_TFlowInputData obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_time_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_time_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_time_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_time_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_unsigned_short {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_unsigned_short(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_unsigned_short() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_unsigned_short obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_void {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_void(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_void() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_void obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CyvoDex_cs_SWIGTYPE_p_wchar_t {
+  private HandleRef swigCPtr;
+
+  internal _CyvoDex_cs_SWIGTYPE_p_wchar_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CyvoDex_cs_SWIGTYPE_p_wchar_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CyvoDex_cs_SWIGTYPE_p_wchar_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
 }

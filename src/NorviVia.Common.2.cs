@@ -621,4 +621,964 @@ public class _TelriVex_cs_SWIGTYPE_p_TParticleCountsT_float_t {
   }
 }
 
+public class _TelriVex_cs_SWIGTYPE_p__cfg_reference_targetT_CMaterialCGF_int_t__DeleteFncPtr {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p__cfg_reference_targetT_CMaterialCGF_int_t__DeleteFncPtr(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p__cfg_reference_targetT_CMaterialCGF_int_t__DeleteFncPtr() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p__cfg_reference_targetT_CMaterialCGF_int_t__DeleteFncPtr obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p__smart_ptrT_ITexture_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p__smart_ptrT_ITexture_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p__smart_ptrT_ITexture_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p__smart_ptrT_ITexture_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_a_16__float {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_a_16__float(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_a_16__float() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_a_16__float obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_a_16__p_ISurfaceType {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_a_16__p_ISurfaceType(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_a_16__p_ISurfaceType() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_a_16__p_ISurfaceType obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_a_32__I3DEngine__SAnalyticalOccluder {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_a_32__I3DEngine__SAnalyticalOccluder(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_a_32__I3DEngine__SAnalyticalOccluder() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_a_32__I3DEngine__SAnalyticalOccluder obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_a_4__float {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_a_4__float(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_a_4__float() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_a_4__float obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_ArrayT_PosNorm_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_ArrayT_PosNorm_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_ArrayT_PosNorm_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_ArrayT_PosNorm_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_bool {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_bool(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_bool() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_bool obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_CRenderChunk {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_CRenderChunk(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_CRenderChunk() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_CRenderChunk obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_CryStringLocalTT_char_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_CryStringLocalTT_char_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_CryStringLocalTT_char_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_CryStringLocalTT_char_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_CVisArea {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_CVisArea(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_CVisArea() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_CVisArea obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_char_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_char_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_char_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_char_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_CMaterialCGF_p_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_CMaterialCGF_p_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_CMaterialCGF_p_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_CMaterialCGF_p_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_CryStringTT_char_t_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_CryStringTT_char_t_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_CryStringTT_char_t_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_CryStringTT_char_t_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_DirectionalBlends_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_DirectionalBlends_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_DirectionalBlends_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_DirectionalBlends_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_IMaterial_p_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_IMaterial_p_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_IMaterial_p_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_IMaterial_p_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_IMergedMeshesManager__SMeshAreaCluster_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_IMergedMeshesManager__SMeshAreaCluster_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_IMergedMeshesManager__SMeshAreaCluster_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_IMergedMeshesManager__SMeshAreaCluster_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_IntSkinVertex_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_IntSkinVertex_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_IntSkinVertex_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_IntSkinVertex_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_IStatObj_p_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_IStatObj_p_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_IStatObj_p_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_IStatObj_p_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_PhysicalProxy_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_PhysicalProxy_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_PhysicalProxy_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_PhysicalProxy_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_SLightVolume__SLightData_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_SLightVolume__SLightData_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_SLightVolume__SLightData_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_SLightVolume__SLightData_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_SMeshMorphTargetVertex_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_SMeshMorphTargetVertex_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_SMeshMorphTargetVertex_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_SMeshMorphTargetVertex_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_SMeshSubset_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_SMeshSubset_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_SMeshSubset_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_SMeshSubset_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_SVClothNndcNotAttachedOrderedIdx_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_SVClothNndcNotAttachedOrderedIdx_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_SVClothNndcNotAttachedOrderedIdx_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_SVClothNndcNotAttachedOrderedIdx_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_DynArrayT_SVClothVertex_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_DynArrayT_SVClothVertex_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_DynArrayT_SVClothVertex_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_DynArrayT_SVClothVertex_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_EParticleSpec {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_EParticleSpec(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_EParticleSpec() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_EParticleSpec obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_ESystemConfigSpec {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_ESystemConfigSpec(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_ESystemConfigSpec() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_ESystemConfigSpec obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_EventPhys {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_EventPhys(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_EventPhys() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_EventPhys obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_f_p_q_const__EventPhys__p_IDeferredPhysicsEvent {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_f_p_q_const__EventPhys__p_IDeferredPhysicsEvent(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_f_p_q_const__EventPhys__p_IDeferredPhysicsEvent() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_f_p_q_const__EventPhys__p_IDeferredPhysicsEvent obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_GeomRef {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_GeomRef(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_GeomRef() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_GeomRef obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_ICharacterInstance {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_ICharacterInstance(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_ICharacterInstance() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_ICharacterInstance obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_ICryArchive {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_ICryArchive(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_ICryArchive() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_ICryArchive obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_ICryPak {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_ICryPak(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_ICryPak() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_ICryPak obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_IDataWriteStream {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_IDataWriteStream(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_IDataWriteStream() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_IDataWriteStream obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_IDynTexture {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_IDynTexture(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_IDynTexture() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_IDynTexture obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_IMemoryBlock {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_IMemoryBlock(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_IMemoryBlock() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_IMemoryBlock obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_IPhysicalEntity {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_IPhysicalEntity(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_IPhysicalEntity() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_IPhysicalEntity obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_IShader {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_IShader(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_IShader() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_IShader obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_ITexture {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_ITexture(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_ITexture() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_ITexture obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_p_IChunkFile {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_p_IChunkFile(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_p_IChunkFile() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_p_IChunkFile obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_p_IFoliage {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_p_IFoliage(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_p_IFoliage() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_p_IFoliage obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_p_IMaterial {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_p_IMaterial(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_p_IMaterial() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_p_IMaterial obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_p_p_ShadowMapFrustum {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_p_p_ShadowMapFrustum(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_p_p_ShadowMapFrustum() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_p_p_ShadowMapFrustum obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_p_SLightVolume {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_p_SLightVolume(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_p_SLightVolume() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_p_SLightVolume obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_p_std__vectorT_IMaterial_p_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_p_std__vectorT_IMaterial_p_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_p_std__vectorT_IMaterial_p_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_p_std__vectorT_IMaterial_p_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_p_std__vectorT_IStatInstGroup_p_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_p_std__vectorT_IStatInstGroup_p_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_p_std__vectorT_IStatInstGroup_p_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_p_std__vectorT_IStatInstGroup_p_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_p_void {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_p_void(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_p_void() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_p_void obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_ParticleParams {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_ParticleParams(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_ParticleParams() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_ParticleParams obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_PodArrayT_I3DEngine__SSvoNodeInfo_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_PodArrayT_I3DEngine__SSvoNodeInfo_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_PodArrayT_I3DEngine__SSvoNodeInfo_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_PodArrayT_I3DEngine__SSvoNodeInfo_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_PodArrayT_SRayHitTriangle_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_PodArrayT_SRayHitTriangle_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_PodArrayT_SRayHitTriangle_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_PodArrayT_SRayHitTriangle_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_PodArrayT_SVF_P3F_C4B_T2F_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_PodArrayT_SVF_P3F_C4B_T2F_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_PodArrayT_SVF_P3F_C4B_T2F_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_PodArrayT_SVF_P3F_C4B_T2F_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_primitives__box {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_primitives__box(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_primitives__box() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_primitives__box obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_SBreakableGlassCVars {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_SBreakableGlassCVars(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_SBreakableGlassCVars() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_SBreakableGlassCVars obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_SBreakableGlassInitParams {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_SBreakableGlassInitParams(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_SBreakableGlassInitParams() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_SBreakableGlassInitParams obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_ShadowMapFrustum {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_ShadowMapFrustum(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_ShadowMapFrustum() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_ShadowMapFrustum obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_short {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_short(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_short() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_short obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_SRenderLight {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_SRenderLight(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_SRenderLight() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_SRenderLight obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_std__functionT_bool_fIParticleEmitter_RF_t {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_std__functionT_bool_fIParticleEmitter_RF_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_std__functionT_bool_fIParticleEmitter_RF_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_std__functionT_bool_fIParticleEmitter_RF_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_unsigned_short {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_unsigned_short(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_unsigned_short() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_unsigned_short obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _TelriVex_cs_SWIGTYPE_p_void {
+  private HandleRef swigCPtr;
+
+  internal _TelriVex_cs_SWIGTYPE_p_void(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _TelriVex_cs_SWIGTYPE_p_void() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_TelriVex_cs_SWIGTYPE_p_void obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
 }

@@ -629,4 +629,244 @@ public class _CryRender_cs_SWIGTYPE_p_std__shared_ptrT_IFlashPlayer_RenderProxy_
   }
 }
 
+public class _CryRender_cs_SWIGTYPE_p_a_2__Color_tplT_float_t {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_a_2__Color_tplT_float_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_a_2__Color_tplT_float_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_a_2__Color_tplT_float_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_CRenderObject {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_CRenderObject(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_CRenderObject() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_CRenderObject obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_CTimeValue {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_CTimeValue(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_CTimeValue() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_CTimeValue obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_HWND {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_HWND(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_HWND() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_HWND obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_ILightSource {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_ILightSource(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_ILightSource() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_ILightSource obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_IMaterial {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_IMaterial(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_IMaterial() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_IMaterial obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_int {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_int(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_int() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_int obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_IRenderNode {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_IRenderNode(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_IRenderNode() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_IRenderNode obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_IScaleformPlayback {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_IScaleformPlayback(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_IScaleformPlayback() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_IScaleformPlayback obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_OBB_tplT_float_t {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_OBB_tplT_float_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_OBB_tplT_float_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_OBB_tplT_float_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_p_CRenderObject {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_p_CRenderObject(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_p_CRenderObject() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_p_CRenderObject obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_p_IClipVolume {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_p_IClipVolume(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_p_IClipVolume() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_p_IClipVolume obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_p_ITexture {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_p_ITexture(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_p_ITexture() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_p_ITexture obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_p_SShaderTextureSlot {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_p_SShaderTextureSlot(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_p_SShaderTextureSlot() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_p_SShaderTextureSlot obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _CryRender_cs_SWIGTYPE_p_wchar_t {
+  private HandleRef swigCPtr;
+
+  internal _CryRender_cs_SWIGTYPE_p_wchar_t(IntPtr cPtr, bool futureUse) {
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  protected _CryRender_cs_SWIGTYPE_p_wchar_t() {
+    swigCPtr = new HandleRef(null, IntPtr.Zero);
+  }
+
+  internal static HandleRef getCPtr(_CryRender_cs_SWIGTYPE_p_wchar_t obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
 }

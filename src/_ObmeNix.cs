@@ -690,4 +690,340 @@ public class _ObmeNix_cs_SWIGTYPE_p_float {
   }
 }
 
+public class _ObmeNix_cs_SWIGTYPE_p_bool {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_bool(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_bool() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_bool obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_CPriorityPulseState {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_CPriorityPulseState(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_CPriorityPulseState() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_CPriorityPulseState obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_CryGUID {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_CryGUID(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_CryGUID() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_CryGUID obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_128_t {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_128_t(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_128_t() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_128_t obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_512_t {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_512_t(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_512_t() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_512_t obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_IBreakDescriptionInfo {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_IBreakDescriptionInfo(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_IBreakDescriptionInfo() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_IBreakDescriptionInfo obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_ICharacterInstance {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_ICharacterInstance(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_ICharacterInstance() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_ICharacterInstance obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_INetBreakageSimplePlayback {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_INetBreakageSimplePlayback(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_INetBreakageSimplePlayback() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_INetBreakageSimplePlayback obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_INetSendable {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_INetSendable(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_INetSendable() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_INetSendable obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_INetworkService {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_INetworkService(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_INetworkService() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_INetworkService obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_IReadWriteXMLSink {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_IReadWriteXMLSink(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_IReadWriteXMLSink() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_IReadWriteXMLSink obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_IReadXMLSink {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_IReadXMLSink(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_IReadXMLSink() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_IReadXMLSink obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_IVisArea {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_IVisArea(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_IVisArea() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_IVisArea obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_IWriteXMLSource {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_IWriteXMLSource(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_IWriteXMLSource() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_IWriteXMLSource obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_p_CryGUID {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_p_CryGUID(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_p_CryGUID() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_p_CryGUID obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_phys_geometry {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_phys_geometry(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_phys_geometry() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_phys_geometry obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_SCrySessionID {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_SCrySessionID(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_SCrySessionID() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_SCrySessionID obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_SCryUserID {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_SCryUserID(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_SCryUserID() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_SCryUserID obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_size_t {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_size_t(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_size_t() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_size_t obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_std__shared_ptrT_ICryUnknown_t {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_std__shared_ptrT_ICryUnknown_t(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_std__shared_ptrT_ICryUnknown_t() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_std__shared_ptrT_ICryUnknown_t obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
+public class _ObmeNix_cs_SWIGTYPE_p_void {
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+
+  internal _ObmeNix_cs_SWIGTYPE_p_void(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_void() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_void obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+}
+
 }
