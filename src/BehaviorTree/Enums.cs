@@ -1,0 +1,6 @@
+namespace NorviVia.Common.BehaviorTree {
+
+public enum LoadResult { }
+public enum Status { }
+
+}

@@ -1,0 +1,6 @@
+namespace NorviVia.Common.JobManager {
+
+public enum EBackEndType { }
+public enum TPriorityLevel { }
+
+}

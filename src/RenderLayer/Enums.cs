@@ -1,0 +1,7 @@
+namespace NorviVia.Common.RenderLayer {
+
+public enum ELayerType { }
+public enum EQuadLayers { }
+public enum ESceneLayers { }
+
+}

@@ -1,0 +1,6 @@
+namespace NorviVia.Common.minigui {
+
+public enum EMiniCtrlEvent { }
+public enum EMiniCtrlType { }
+
+}
