@@ -120,13 +120,13 @@ public class pe_params_buoyancy : pe_params {
     } 
   }
 
-  public plane waterPlane {
+  public primitives.plane waterPlane {
     set {
       GlobalPINVOKE.pe_params_buoyancy_waterPlane_set(swigCPtr, NorviVia.Common.primitives.plane.getCPtr(value));
     } 
     get {
       IntPtr cPtr = GlobalPINVOKE.pe_params_buoyancy_waterPlane_get(swigCPtr);
-      return (cPtr == IntPtr.Zero) ? null : new plane(cPtr, false);
+      return (cPtr == IntPtr.Zero) ? null : new primitives.plane(cPtr, false);
     } 
   }
 

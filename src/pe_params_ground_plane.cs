@@ -47,9 +47,9 @@ public class pe_params_ground_plane : pe_params {
     /// The setter passes whatever handle plane.getCPtr yields. The getter returns a non-owning
     /// plane, or null for a zero pointer.
     /// </summary>
-    public plane ground { set { GlobalPINVOKE.pe_params_ground_plane_ground_set(swigCPtr, plane.getCPtr(value)); }  get {
+    public primitives.plane ground { set { GlobalPINVOKE.pe_params_ground_plane_ground_set(swigCPtr, primitives.plane.getCPtr(value)); }  get {
         var cPtr = GlobalPINVOKE.pe_params_ground_plane_ground_get(swigCPtr);
-        return (cPtr == IntPtr.Zero) ? null : new plane(cPtr, false);
+        return (cPtr == IntPtr.Zero) ? null : new primitives.plane(cPtr, false);
     } 
     }
 }
