@@ -120,7 +120,15 @@ def main(src):
             rest = t[i + 1:i + 400]
             if re.match(r'\s*else\b', rest):
                 rest = rest[rest.find(';') + 1:]
-            pend = bool(re.match(r'\s*if\s*\(\s*GlobalPINVOKE\.SWIGPendingException\.Pending', rest))
+            pend = False
+            for _ in range(3):  # the check may follow the statements that wrap the result
+                if re.match(r'\s*if\s*\(\s*GlobalPINVOKE\.SWIGPendingException\.Pending', rest):
+                    pend = True
+                    break
+                j = rest.find(';')
+                if j < 0 or re.search(r'GlobalPINVOKE\.|\b(return|if|throw)\b|[{}]', rest[:j]):
+                    break
+                rest = rest[j + 1:]
             names = [(re.findall(r'getCPtr\(\s*([\w.]+)\s*\)', a) or [''])[0].split('.')[-1] for a in split_args(t[o + 1:c])]
             e['sites'].append(dict(path=path, wrap=wrap, own=own, pend=pend, names=names))
 
