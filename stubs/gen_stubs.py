@@ -11,7 +11,7 @@ CTYPES = {'z': 'int', 'c': 'signed char', 'b': 'unsigned char', 's': 'short', 'w
           'i': 'int', 'u': 'unsigned', 'l': 'long long', 'q': 'unsigned long long', 'a': 'char',
           'f': 'float', 'd': 'double', 't': 'char*', 'k': 'char*', 'h': 'void*', 'p': 'void*', 'g': 'void*'}
 K = dict(OTHER=0, GET=1, SET=2, NEW=3, DEL=4, PSET=5, PGET=6, CONN=7, UPCAST=8, ENV=9)
-SELF, OWN, PEND = 1, 2, 4
+SELF, OWN, PEND, MAKE = 1, 2, 4, 8
 ENV = 'SSystemGlobalEnvironment'
 
 
@@ -178,6 +178,7 @@ def main(src):
             e['kind'], e['key'] = K[name[-3:].upper()], key('field ' + name[:-4])
         elif re.match(r'(Set|Get)[A-Z0-9_]', plain) and len(plain) > 3:
             e['kind'], e['key'] = K['P' + plain[:3].upper()], key('pair %s.%s' % (cls, plain[3:]))
+        e['make'] = e['kind'] == K['OTHER'] and e['ret'] == 'p' and not e['own'] and re.match(r'(Create|Spawn)', plain)
         e['class'] = cls
 
     # constructors store their values in the class's fields, in file order
@@ -206,6 +207,26 @@ def main(src):
                     and len(envf.get(e['wrap'], [])) == 1 and not name.startswith(ENV + '_')):
                 f = entries[envf[e['wrap']][0]]
                 e['kind'], e['key'], e['cls'], e['aux'] = K['ENV'], f['key'], f['cls'], pos.get('gEnv_get')
+            elif e['wrap'] == ENV and e['ret'] == 'p' and not e['own'] and name != 'gEnv_get':  # the environment itself
+                f = entries['gEnv_get']
+                e['kind'], e['key'], e['cls'], e['aux'] = K['ENV'], f['key'], f['cls'], pos.get('gEnv_get')
+
+    # a pair's Get keys its values by its leading by-value arguments; the void Get's last object parameter, where it
+    # has no ref/out ones, is its output. A Set keys by the smallest such count of its Gets that leaves it a value.
+    nks = {}
+    for name in order:
+        e = entries[name]
+        if e['kind'] == K['PGET']:
+            ps = [p[0] for p in e['params'][e['self']:]]
+            lead = next((i for i, c in enumerate(ps) if c.isupper()), len(ps))
+            if e['ret'] == 'v' and lead == len(ps) and 'h' in ps:
+                lead = len(ps) - 1 - ps[::-1].index('h')
+            e['aux'] = lead
+            nks.setdefault(e['key'], []).append(lead)
+    for name in order:
+        e = entries[name]
+        if e['kind'] == K['PSET']:
+            e['aux'] = min([n for n in nks.get(e['key'], []) if n < len(e['params']) - e['self']] or [0])
 
     # director classes: the plain entry of each connected delegate calls it
     thunks, dmap, warn = [], [], []
@@ -263,7 +284,7 @@ def main(src):
         call = 'stub_call(%s)' % ','.join([str(i)] + ['a%d' % j for j in range(len(ps))])
         body = call + ';' if r == 'v' else 'return %s.%s;' % (call, member(r))
         wraps.append('EX %s %s(%s){%s}' % ('void' if r == 'v' else CTYPES[r], name, decl, body))
-        flags = SELF * e['self'] | OWN * e['own'] | PEND * e['pend']
+        flags = SELF * e['self'] | OWN * e['own'] | PEND * e['pend'] | MAKE * bool(e['make'])
         pn = ','.join(e['sites'][0]['names']) if e['pend'] and e['sites'] else ''
         desc.append('{"%s",%d,%d,%d,%d,%d,%d,%s,"%s"}' % (r + ''.join(p[0] for p in ps), e['kind'], flags, e['key'],
                                                         e['cls'], e['aux'], e['dm'], e['th'] or '0', pn))

@@ -9,7 +9,8 @@
 #include "stub_core.h"
 
 /* A record is a list of slots; handles are fake, never-reused addresses, so an ended one stays unknown. */
-typedef struct { int key; char k; V v; } Slot; /* k: 0 empty, 'I' integer, 'F' float, 'S' string, 'R' record */
+typedef struct { int key; char k; V v; } Slot; /* k: 0 empty, 'I' integer, 'F' float, 'S' string, 'R' record,
+                                                  'P' another record's address (not owned) */
 typedef struct { int cls, dcls, n, cap, nd; Slot *s; void **dlg; } Rec;
 
 #define BASE ((uintptr_t)0x10000000)
@@ -69,12 +70,15 @@ static Slot *sfind(Rec *r, int key) {
   return 0;
 }
 
+static Slot *sadd(Rec *r, int key) {
+  if (r->n == r->cap) { r->cap = r->cap ? 2 * r->cap : 4; r->s = realloc(r->s, r->cap * sizeof *r->s); }
+  Slot *s = &r->s[r->n++]; s->key = key; s->k = 0;
+  return s;
+}
+
 static Slot *sput(Rec *r, int key) {
   Slot *s = sfind(r, key);
-  if (s) return s;
-  if (r->n == r->cap) { r->cap = r->cap ? 2 * r->cap : 4; r->s = realloc(r->s, r->cap * sizeof *r->s); }
-  s = &r->s[r->n++]; s->key = key; s->k = 0;
-  return s;
+  return s ? s : sadd(r, key);
 }
 
 static void *hcopy(void *h);
@@ -169,18 +173,68 @@ static void store(Rec *r, int key, int k, V v) { /* strings and records are copi
   if (str) s->v.s = str;
 }
 
-static V load(Rec *r, const D *d, char rt) { /* a field's value, when its kind matches the result */
+static V load(Rec *r, int key, const D *d, char rt) { /* a slot's value, when its kind matches the result */
   V v = {0};
   if (kindof(rt) == 'R') {
-    void *h = child(r, d->key, d->cls);
+    void *h = child(r, key, d->cls);
     v.p = d->flags & F_OWN ? hcopy(h) : h;
     return v;
   }
-  Slot *s = sfind(r, d->key);
+  Slot *s = sfind(r, key);
   if (s && s->k && s->k == kindof(rt)) v = s->v;
   if (rt == 'z') v.i = v.i != 0;
   if (rt == 't') v.s = strcb ? strcb(s && s->k == 'S' ? s->v.s : "") : 0;
   return v;
+}
+
+/* A Set/Get pair keeps one row per key: a record in a slot of the pair's key on the object, holding the call's
+   first aux (nk) arguments in its slots -1..-nk and the Set's other arguments in slots 0, 1, ... Objects key by address. */
+static Rec *row(Rec *obj, const D *d, const char *p, V *a, int make) {
+  int nk = d->aux;
+  V v;
+  for (int i = 0; i < obj->n; i++) {
+    Rec *w = obj->s[i].key == d->key && obj->s[i].k == 'R' ? hget(obj->s[i].v.p) : 0;
+    int j = 0;
+    for (; w && j < nk; j++) {
+      int k = argval(p[j], a[j], &v);
+      Slot *s = sfind(w, -1 - j);
+      if (!s || s->k != (k == 'R' ? 'P' : k) || (k == 'S' ? strcmp(s->v.s, v.s ? v.s : "") : k == 'F' ? s->v.f != v.f : s->v.i != v.i)) break;
+    }
+    if (w && j == nk && !sfind(w, -1 - nk)) return w;
+  }
+  if (!make) return 0;
+  void *h = hnew(-1);
+  Slot *s = sadd(obj, d->key);
+  s->k = 'R'; s->v.p = h;
+  Rec *w = hget(h);
+  for (int j = 0; j < nk; j++) {
+    int k = argval(p[j], a[j], &v);
+    if (k == 'R') { s = sadd(w, -1 - j); s->k = 'P'; s->v = v; }
+    else if (k) store(w, -1 - j, k, v);
+  }
+  return w;
+}
+
+static V pget(Rec *obj, const D *d, const char *p, V *a, int np, char rt) {
+  V r = {0};
+  Rec *w = row(obj, d, p, a, kindof(rt) == 'R'); /* an object result is made on first read, as a field's */
+  if (!w) return r;
+  if (rt != 'v') return load(w, 0, d, rt);
+  int j = 0, refs = 0, last = -1;
+  for (int i = d->aux; i < np; i++) { /* the values in order into the ref/out params, */
+    if (p[i] == 'h') last = i;
+    if (!isupper(p[i])) continue;
+    Slot *s = sfind(w, j++);
+    refs++;
+    if (a[i].p && s && s->k == kindof(p[i])) putout(p[i], a[i].p, s->v);
+  }
+  for (int i = 0; !refs && last >= 0 && i < w->n; i++) /* or the first object into the last object param */
+    if (w->s[i].key >= 0 && w->s[i].k == 'R') {
+      Rec *src = hget(w->s[i].v.p), *dst = hget(a[last].p);
+      if (src && dst) copyinto(dst, src);
+      break;
+    }
+  return r;
 }
 
 static void *dfind(Rec *r, int dm) {
@@ -252,23 +306,33 @@ V stub_call(int id, ...) {
       self->dlg = calloc(np, sizeof(void *));
       for (int i = 1; i < np; i++) self->dlg[i - 1] = a[i].p;
       break;
-    case K_SET: case K_PSET:
+    case K_SET:
       if (obj && f0 < np) { int k = argval(p[f0], a[f0], &v); if (k) store(obj, d->key, k, v); }
       break;
-    case K_GET: case K_PGET:
-      if (!obj) break;
-      if (rt == 'v' && f0 < np && isupper(p[f0]) && a[f0].p) {
-        Slot *s = sfind(obj, d->key);
-        if (s && s->k == kindof(p[f0])) putout(p[f0], a[f0].p, s->v);
-      } else if (rt != 'v') r = load(obj, d, rt);
+    case K_PSET:
+      if (obj) {
+        Rec *w = row(obj, d, p + f0, a + f0, 1);
+        for (int i = f0 + d->aux; i < np; i++) { int k = argval(p[i], a[i], &v); if (k) store(w, i - f0 - d->aux, k, v); }
+      }
       break;
-    case K_ENV: {
+    case K_GET:
+      if (obj && rt != 'v') r = load(obj, d->key, d, rt);
+      break;
+    case K_PGET:
+      if (obj) r = pget(obj, d, p + f0, a + f0, np - f0, rt);
+      break;
+    case K_ENV: { /* a subsystem of gEnv, or gEnv itself where the key is gEnv's own */
       const D *e = &stub_desc[d->aux];
-      r.p = child(hget(child(hget(G()), e->key, e->cls)), d->key, d->cls);
+      void *env = child(hget(G()), e->key, e->cls);
+      r.p = d->key == e->key ? env : child(hget(env), d->key, d->cls);
       break;
     }
     default:
-      if (kindof(rt) == 'R' && obj) r.p = d->flags & F_OWN ? hnew(d->cls) : child(obj, d->key, d->cls);
+      if (kindof(rt) == 'R' && obj && d->flags & F_MAKE) { /* kept by the engine: ends with obj */
+        r.p = hnew(d->cls);
+        Slot *s = sadd(obj, d->key);
+        s->k = 'R'; s->v.p = r.p;
+      } else if (kindof(rt) == 'R' && obj) r.p = d->flags & F_OWN ? hnew(d->cls) : child(obj, d->key, d->cls);
   }
 out:
   if (rt == 't' && !r.s && strcb) r.s = strcb("");

@@ -10,9 +10,10 @@ typedef union { long long i; double f; void *p; char *s; } V;
 typedef V (*Thunk)(void *fn, V *a);
 
 enum { K_OTHER, K_GET, K_SET, K_NEW, K_DEL, K_PSET, K_PGET, K_CONN, K_UPCAST, K_ENV };
-enum { F_SELF = 1, F_OWN = 2, F_PEND = 4 };
+enum { F_SELF = 1, F_OWN = 2, F_PEND = 4, F_MAKE = 8 }; /* F_MAKE: a Create or Spawn, a new record each call */
 
-/* key: slot on the record; cls: record class made; aux: K_NEW field list / K_CONN class / K_ENV gEnv entry;
+/* key: slot on the record; cls: record class made; aux: K_NEW field list / K_CONN class / K_ENV gEnv entry /
+   K_PSET, K_PGET count of leading key arguments;
    dm: director method (-1: none); th: calls the connected delegate; pn: param names for null errors */
 typedef struct { const char *sig; unsigned char kind, flags; int key, cls, aux, dm; Thunk th; const char *pn; } D;
 typedef struct { int dcls, dm, idx; } DMap;

@@ -190,7 +190,7 @@ public class JobTests
         mouse.SetHardwareMousePosition(320, 240);
         float x = 0, y = 0;
         mouse.GetHardwareMousePosition(ref x, ref y);
-        Assert.Equal(320f, x);
+        Assert.Equal((320f, 240f), (x, y));
     }
 
     [Fact]
