@@ -1027,3 +1027,103 @@ public class _ObmeNix_cs_SWIGTYPE_p_void {
 }
 
 }
+namespace NorviVia.Common {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Opaque wrapper around a native address. It exposes no members and never frees what it points to,
+/// because it has neither a Dispose method nor a finalizer.
+/// </summary>
+public class _ObmeNix_cs_SWIGTYPE_p_std__reverse_iteratorT_char_const_p_t {
+  /// <summary>
+  /// The second argument is never read, so the instance always holds a borrowed address. Passing
+  /// this to HandleRef keeps the wrapper reachable while the address is inside a native call.
+  /// </summary>
+  internal _ObmeNix_cs_SWIGTYPE_p_std__reverse_iteratorT_char_const_p_t(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  /// <summary>
+  /// Entry point for subclasses. The handle stays at IntPtr.Zero, and getCPtr hands that on
+  /// unchanged.
+  /// </summary>
+  protected _ObmeNix_cs_SWIGTYPE_p_std__reverse_iteratorT_char_const_p_t() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  /// <summary>
+  /// A null wrapper maps to a zero handle, so native code receives a null address instead of this
+  /// call throwing.
+  /// </summary>
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_std__reverse_iteratorT_char_const_p_t obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+}
+
+}
+namespace NorviVia.Common {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Same opaque pattern as the other handle types. There is no ownership and no release; it only
+/// carries an address between managed and native calls.
+/// </summary>
+public class _ObmeNix_cs_SWIGTYPE_p_unsigned_long {
+  /// <summary>
+  /// futureUse is ignored, so owning and borrowing callers get identical wrappers.
+  /// </summary>
+  internal _ObmeNix_cs_SWIGTYPE_p_unsigned_long(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_unsigned_long() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  /// <summary>
+  /// Null becomes IntPtr.Zero rather than an exception.
+  /// </summary>
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_unsigned_long obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+}
+
+}
+namespace NorviVia.Common {
+
+using System;
+using System.Runtime.InteropServices;
+
+/// <summary>
+/// Holds only an address. Nothing about the native object's contents can be read or changed through
+/// this class.
+/// </summary>
+public class _ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_16_t {
+  /// <summary>
+  /// Giving this to HandleRef stops the collector from reclaiming the wrapper during a call that
+  /// uses it.
+  /// </summary>
+  internal _ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_16_t(global::System.IntPtr cPtr, bool futureUse) {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(this, cPtr);
+  }
+
+  protected _ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_16_t() {
+    swigCPtr = new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero);
+  }
+
+  internal static System.Runtime.InteropServices.HandleRef getCPtr(_ObmeNix_cs_SWIGTYPE_p_CryStackStringTT_char_16_t obj) {
+    return (obj == null) ? new System.Runtime.InteropServices.HandleRef(null, global::System.IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  private System.Runtime.InteropServices.HandleRef swigCPtr;
+}
+
+}
